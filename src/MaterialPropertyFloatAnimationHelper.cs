@@ -22,11 +22,9 @@ public class MaterialPropertyFloatAnimationHelper : MonoBehaviour {
 	//更新
 	private void LateUpdate()
 	{
-		int count = 0;
-		int childcount = m_renderers.Length;
 		// Renderer.material gives each renderer its own copy; sharedMaterial edits reach every
 		// object using it.
-		for (count = 0; count < childcount; count++) {
+		for (int count = 0; count < m_renderers.Length; count++) {
 			Renderer r = m_renderers[count];
 			// Renderers destroyed since Awake compare equal to null.
 			if (r == null) {
